@@ -109,12 +109,11 @@ namespace Microsoft.Phone.Controls
         public object Content { get; set; }
 
         // Creates the page whose XAML the uri names, such as "/MainPage.xaml": the class in its x:Class.
-        public bool Navigate(Uri source)
+        public void Navigate(Uri source)
         {
             Assembly app = Application.Current.GetType().Assembly;
             XElement page = Xaml.Read(app, source.OriginalString.TrimStart('/'));
             Content = Activator.CreateInstance(app.GetType((string)page.Attribute(Xaml.X + "Class"), true));
-            return true;
         }
     }
 }
