@@ -291,10 +291,10 @@ namespace Theme_install
             Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"32", "Color 32");
             Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"33", "Color 33");
             Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"34", "Color 34");
-            Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"35", "Color 35");
-            // Accents 36 to 38 get descriptive names, while 11 to 35 keep generic "Color n"
+            Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"35", "Orange");
+            // Accents 35, 37 and 38 get descriptive names, while the others keep generic "Color n"
             // labels.
-            Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"36", "Orange");
+            Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"36", "Color 36");
             Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"37", "Gray");
             Registry.SetStringValue(RegistryHyve.LocalMachine, @"ControlPanel\Themes\AccentsDisplayName", @"38", "Black");
         }
